@@ -500,6 +500,7 @@ namespace Time_Sheet_Management.Import
                 if (InsertDataNo >= GridDataNo || dgvMain[0, InsertDataNo].Value.ToString() == "")
                 {
                     timer1.Enabled = false;
+                    UpdateExcelFile();
                     MessageBox.Show("Data Processed." + Environment.NewLine + "Please check the results.", clsInfo.ProjectName());
                     return;
                 }
@@ -611,12 +612,6 @@ namespace Time_Sheet_Management.Import
             {
                 UpdateValueInExcel = 2;
                 lblWindowInformation.Text = lblWindowInformation.Text + " - Category";
-            }
-
-            if (i_CallingForm == "Grade")
-            {
-                UpdateValueInExcel = 2;
-                lblWindowInformation.Text = lblWindowInformation.Text + " - Grade";
             }
 
             if (i_CallingForm == "Grade")

@@ -265,7 +265,7 @@ namespace Time_Sheet_Management.MainForm
                 tsbProjectFunction.Enabled = (oReader["M18"].ToString() == "Y" ? true : false);
                 mnuEntryUpdation.Enabled = (oReader["M19"].ToString() == "Y" ? true : false);
 
-                mnuTimeSheet.Enabled = (oReader["Report"].ToString() == "Y" ? true : false);
+                mnuTimeSheetReport.Enabled = (oReader["Report"].ToString() == "Y" ? true : false);
                 // The R columns do not match the mnuR numbers. R1 to R7 follow the report submenu
                 // from its second entry. The first entry, mnuR1, is read from R8.
                 mnuR2.Enabled = (oReader["R1"].ToString() == "Y" ? true : false);
