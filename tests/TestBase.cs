@@ -134,7 +134,7 @@ namespace Time_Sheet_Management.Tests
                     string type = form.GetType().Name;
                     if (type == "MessageBoxForm")
                         texts.Add((string)FindField(form.GetType(), "msgbox_text").GetValue(form));
-                    else if (fileToOpen != null && form.GetType().DeclaringType == typeof(FileDialog))
+                    else if (fileToOpen != null && form.GetType().DeclaringType == typeof(CommonDialog))
                     {
                         Controls(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = fileToOpen;
                         Controls(form).OfType<Button>().First(b => b.Text == "Open").PerformClick();
