@@ -105,7 +105,7 @@ namespace Time_Sheet_Management.Tests
                 }
                 catch (TargetInvocationException e)
                 {
-                    throw e.InnerException;
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                 }
                 return;
             }

@@ -76,7 +76,7 @@ namespace Time_Sheet_Management.MasterForm
             BindingContext[dtMain].EndCurrentEdit();
             foreach (DataRow row in dtMain.Rows)
             {
-                if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
+                if ((row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) || IsBlank(row)) continue;
                 foreach (string key in i_KeyColumns)
                 {
                     if (row[key].ToString().Trim() == "")
@@ -96,7 +96,7 @@ namespace Time_Sheet_Management.MasterForm
                 foreach (DataRow row in dtMain.Select(null, null, DataViewRowState.ModifiedCurrent))
                     WriteRow(updateSql, row);
                 foreach (DataRow row in dtMain.Select(null, null, DataViewRowState.Added))
-                    WriteRow(insertSql, row);
+                    if (!IsBlank(row)) WriteRow(insertSql, row);
             }
             catch (SqlException errSave)
             {
@@ -105,6 +105,14 @@ namespace Time_Sheet_Management.MasterForm
             }
             LoadGrid();
             MessageBox.Show("Saved successfully.", clsInfo.ProjectName());
+        }
+
+        /// <summary>
+        /// The grid's new-row line, committed with nothing in it, is not a record.
+        /// </summary>
+        private static bool IsBlank(DataRow row)
+        {
+            return row.RowState == DataRowState.Added && Array.TrueForAll(row.ItemArray, value => value.ToString().Trim() == "");
         }
 
         private void WriteRow(string sql, DataRow row)
