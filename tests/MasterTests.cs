@@ -10,20 +10,25 @@ namespace Time_Sheet_Management.Tests
     {
         const string Saved = "Saved successfully.";
 
+        static DataGridView Table(FormMaster form)
+        {
+            return Control<DataGridView>(form, "dgvMain");
+        }
+
         [Test]
         public void SaveWritesAddedChangedAndDeletedRows()
         {
             FormDepartment form = Open(new FormDepartment());
-            Grid(form).Rows.Add("D1", "Design");
-            Grid(form).Rows.Add("D2", "Sales");
+            Table(form).Rows.Add("D1", "Design");
+            Table(form).Rows.Add("D2", "Sales");
             Assert.That(Messages(() => Click(form, "btnSave_Click")), Is.EqualTo(new[] { Saved }));
-            Grid(form).Rows[0]["Name"] = "Drawing";
-            Grid(form).Rows[1].Delete();
+            Table(form).Rows[0].Cells["Name"].Value = "Drawing";
+            Table(form).Rows.RemoveAt(1);
             Assert.That(Messages(() => Click(form, "btnSave_Click")), Is.EqualTo(new[] { Saved }));
 
-            DataTable reopened = Grid(Open(new FormDepartment()));
-            Assert.That(reopened.Rows.Count, Is.EqualTo(1));
-            Assert.That(new[] { reopened.Rows[0]["ID"], reopened.Rows[0]["Name"] }, Is.EqualTo(new[] { "D1", "Drawing" }));
+            DataGridView reopened = Table(Open(new FormDepartment()));
+            Assert.That(reopened.Rows.Count, Is.EqualTo(2));
+            Assert.That(new[] { reopened[0, 0].Value, reopened[1, 0].Value }, Is.EqualTo(new[] { "D1", "Drawing" }));
         }
 
         [Test]
@@ -31,14 +36,17 @@ namespace Time_Sheet_Management.Tests
         {
             Sql("Insert into tblCompany values('C1', 'First')");
             FormCompany form = Open(new FormCompany());
-            Grid(form).Rows.Add(System.DBNull.Value, "No code");
+            Table(form).Rows.Add("C2", "Second");
+            Table(form).Rows.Add(null, "No code");
             Assert.That(Messages(() => Click(form, "btnSave_Click")), Is.EqualTo(new[] { "Please enter ID." }));
-            Grid(form).Rows[1]["ID"] = "C1";
+            Table(form)[0, 2].Value = "C1";
             var messages = Messages(() => Click(form, "btnSave_Click"));
             Assert.That(messages.Count, Is.EqualTo(1));
             StringAssert.Contains("UNIQUE", messages[0]);
-            Assert.That(Grid(form).Rows[1].RowState, Is.EqualTo(DataRowState.Added));
-            Assert.That(Sql("Select count(*) from tblCompany"), Is.EqualTo(1));
+            Assert.That(Table(form)[0, 2].Value, Is.EqualTo("C1"));
+            Table(form)[0, 2].Value = "C3";
+            Assert.That(Messages(() => Click(form, "btnSave_Click")), Is.EqualTo(new[] { Saved }));
+            Assert.That(Sql("Select count(*) from tblCompany"), Is.EqualTo(3));
         }
 
         [Test]
@@ -47,7 +55,7 @@ namespace Time_Sheet_Management.Tests
             Sql("Insert into tblDepartmentSection values('D1', 'S1')");
             Sql("Insert into tblDepartmentSection values('D1', 'S2')");
             FormDepartmentSection form = Open(new FormDepartmentSection());
-            Grid(form).Rows[0]["Section"] = "S3";
+            Table(form)[1, 0].Value = "S3";
             Assert.That(Messages(() => Click(form, "btnSave_Click")), Is.EqualTo(new[] { Saved }));
             DataTable rows = Rows("Select Section from tblDepartmentSection order by Section");
             Assert.That(new[] { rows.Rows[0][0], rows.Rows[1][0] }, Is.EqualTo(new[] { "S2", "S3" }));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -27,10 +28,19 @@ namespace Time_Sheet_Management.MasterForm
             lblWindowInformation.Text = caption;
         }
 
+        /// <summary>
+        /// Fills the grid from the table. The grid is not bound: each row's Tag is the DataRow it
+        /// was read as, so Save can tell the rows added, changed and deleted.
+        /// </summary>
         private void LoadGrid()
         {
             dtMain = clsSqlConnection.GetTable("Select * from " + i_Table);
-            dgvMain.DataSource = dtMain;
+            dgvMain.Rows.Clear();
+            dgvMain.Columns.Clear();
+            foreach (DataColumn col in dtMain.Columns)
+                dgvMain.Columns[dgvMain.Columns.Add(col.ColumnName, col.ColumnName)].ValueType = col.DataType;
+            foreach (DataRow row in dtMain.Rows)
+                dgvMain.Rows[dgvMain.Rows.Add(row.ItemArray)].Tag = row;
         }
 
         private void FormMaster_Load(object sender, EventArgs e)
@@ -54,32 +64,38 @@ namespace Time_Sheet_Management.MasterForm
             return string.Join(" and ", parts.ToArray());
         }
 
-        private void AddKeyValues(SqlCommand cmd, DataRow row)
+        private static object[] Values(DataGridViewRow gridRow)
         {
-            foreach (string key in i_KeyColumns)
-                cmd.Parameters.AddWithValue("@o_" + key, row[key, DataRowVersion.Original]);
-        }
-
-        private static void AddColumnValues(SqlCommand cmd, DataRow row)
-        {
-            foreach (DataColumn col in row.Table.Columns)
-                cmd.Parameters.AddWithValue("@" + col.ColumnName, row[col]);
+            object[] values = new object[gridRow.Cells.Count];
+            for (int i = 0; i < values.Length; i++)
+                values[i] = gridRow.Cells[i].Value ?? DBNull.Value;
+            return values;
         }
 
         /// <summary>
-        /// Deletes, then updates, then inserts. Each row written is accepted at once, so after a
-        /// server error only the rows not yet written keep their edits for the next Save.
+        /// A row the user left with nothing in it is not a record.
+        /// </summary>
+        private static bool IsBlank(object[] values)
+        {
+            return Array.TrueForAll(values, value => value.ToString().Trim() == "");
+        }
+
+        /// <summary>
+        /// Deletes, then updates, then inserts. dtMain follows each row written, so after a server
+        /// error the next Save writes only the rows not yet written.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgvMain.EndEdit();
-            BindingContext[dtMain].EndCurrentEdit();
-            foreach (DataRow row in dtMain.Rows)
+            List<DataRow> kept = new List<DataRow>();
+            foreach (DataGridViewRow gridRow in dgvMain.Rows)
             {
-                if ((row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) || IsBlank(row)) continue;
+                if (gridRow.IsNewRow) continue;
+                if (gridRow.Tag != null) kept.Add((DataRow)gridRow.Tag);
+                else if (IsBlank(Values(gridRow))) continue;
                 foreach (string key in i_KeyColumns)
                 {
-                    if (row[key].ToString().Trim() == "")
+                    if ((gridRow.Cells[key].Value ?? "").ToString().Trim() == "")
                     {
                         MessageBox.Show("Please enter " + key + ".", clsInfo.ProjectName());
                         return;
@@ -91,12 +107,28 @@ namespace Time_Sheet_Management.MasterForm
             string deleteSql = "Delete from " + i_Table + " where " + KeyCondition();
             try
             {
-                foreach (DataRow row in dtMain.Select(null, null, DataViewRowState.Deleted))
-                    WriteRow(deleteSql, row);
-                foreach (DataRow row in dtMain.Select(null, null, DataViewRowState.ModifiedCurrent))
-                    WriteRow(updateSql, row);
-                foreach (DataRow row in dtMain.Select(null, null, DataViewRowState.Added))
-                    if (!IsBlank(row)) WriteRow(insertSql, row);
+                foreach (DataRow row in dtMain.Select())
+                {
+                    if (kept.Contains(row)) continue;
+                    WriteRow(deleteSql, row, null);
+                    dtMain.Rows.Remove(row);
+                }
+                foreach (DataGridViewRow gridRow in dgvMain.Rows)
+                {
+                    if (gridRow.IsNewRow) continue;
+                    DataRow original = (DataRow)gridRow.Tag;
+                    object[] values = Values(gridRow);
+                    if (original == null && !IsBlank(values))
+                    {
+                        WriteRow(insertSql, null, values);
+                        gridRow.Tag = dtMain.Rows.Add(values);
+                    }
+                    else if (original != null && !((IStructuralEquatable)original.ItemArray).Equals(values, StructuralComparisons.StructuralEqualityComparer))
+                    {
+                        WriteRow(updateSql, original, values);
+                        original.ItemArray = values;
+                    }
+                }
             }
             catch (SqlException errSave)
             {
@@ -107,28 +139,23 @@ namespace Time_Sheet_Management.MasterForm
             MessageBox.Show("Saved successfully.", clsInfo.ProjectName());
         }
 
-        /// <summary>
-        /// The grid's new-row line, committed with nothing in it, is not a record.
-        /// </summary>
-        private static bool IsBlank(DataRow row)
-        {
-            return row.RowState == DataRowState.Added && Array.TrueForAll(row.ItemArray, value => value.ToString().Trim() == "");
-        }
-
-        private void WriteRow(string sql, DataRow row)
+        private void WriteRow(string sql, DataRow original, object[] values)
         {
             SqlCommand cmd = new SqlCommand(sql, clsSqlConnection.SqlConOpen());
             try
             {
-                if (row.RowState != DataRowState.Added) AddKeyValues(cmd, row);
-                if (row.RowState != DataRowState.Deleted) AddColumnValues(cmd, row);
+                if (original != null)
+                    foreach (string key in i_KeyColumns)
+                        cmd.Parameters.AddWithValue("@o_" + key, original[key]);
+                if (values != null)
+                    for (int i = 0; i < values.Length; i++)
+                        cmd.Parameters.AddWithValue("@" + dtMain.Columns[i].ColumnName, values[i]);
                 cmd.ExecuteNonQuery();
             }
             finally
             {
                 clsSqlConnection.SqlConClose();
             }
-            row.AcceptChanges();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
