@@ -128,6 +128,21 @@ namespace Time_Sheet_Management.Tests
         }
 
         [Test]
+        public void CloseGivesTheMainWindowBack()
+        {
+            Time_Sheet_Management.MainForm.MdiMain main = Open(new Time_Sheet_Management.MainForm.MdiMain());
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form is FormImportMaster && form.Visible) { closer.Stop(); Click(form, "btnClose_Click"); return; }
+            };
+            closer.Start();
+            Control<ToolStripItem>(main, "mnuImportGrade").PerformClick();
+            Assert.That(main.Enabled, Is.True);
+        }
+
+        [Test]
         public void EmptyGridIsRefused()
         {
             FormImportMaster form = new FormImportMaster();

@@ -549,8 +549,7 @@ namespace Time_Sheet_Management.Import
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // Disposing the form also closes the window.
-            this.Dispose();
+            this.Close();
         }
 
         /// <summary>
