@@ -4,9 +4,10 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 missing=()
-command -v mono >/dev/null || missing+=(mono-complete)
-[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/x86_64-linux-gnu/libgdiplus.so.0 ] || missing+=(libgdiplus)
-command -v xvfb-run >/dev/null || missing+=(xvfb xauth)
+[ -e /usr/lib/mono/4.5/System.Windows.Forms.dll ] || missing+=(mono-complete)
+[ -e /usr/lib/libgdiplus.so ] || missing+=(libgdiplus)
+command -v xvfb-run >/dev/null || missing+=(xvfb)
+command -v xauth >/dev/null || missing+=(xauth)
 if [ ${#missing[@]} -gt 0 ]; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${missing[@]}"
