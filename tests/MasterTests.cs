@@ -61,6 +61,19 @@ namespace Time_Sheet_Management.Tests
             Assert.That(new[] { rows.Rows[0][0], rows.Rows[1][0] }, Is.EqualTo(new[] { "S2", "S3" }));
         }
 
+        [Test]
+        public void DateTypedAsTextIsSavedAsDayMonthYear()
+        {
+            FormHoliday form = Open(new FormHoliday());
+            Table(form).Rows.Add("31/02/2026", "Wrong");
+            Assert.That(Messages(() => Click(form, "btnSave_Click")), Is.EqualTo(new[] { "Please enter HDate as day/month/year." }));
+            Assert.That(Sql("Select count(*) from tblHoliday"), Is.EqualTo(0));
+            Table(form)[0, 0].Value = "25/12/2026";
+            Table(form)[1, 0].Value = "Christmas";
+            Assert.That(Messages(() => Click(form, "btnSave_Click")), Is.EqualTo(new[] { Saved }));
+            Assert.That(Table(Open(new FormHoliday()))[0, 0].Value, Is.EqualTo(new System.DateTime(2026, 12, 25)));
+        }
+
         [TestCase("wrong", "new", "new", "Old password is not correct.")]
         [TestCase("admin", "", "", "Please enter new password.")]
         [TestCase("admin", "new", "other", "New password and confirm password do not match.")]

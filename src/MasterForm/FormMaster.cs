@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Time_Sheet_Management.DBConnections;
+using Time_Sheet_Management.Functions;
 using Time_Sheet_Management.ProjectInfo;
 
 namespace Time_Sheet_Management.MasterForm
@@ -93,6 +94,21 @@ namespace Time_Sheet_Management.MasterForm
                 if (gridRow.IsNewRow) continue;
                 if (gridRow.Tag != null) kept.Add((DataRow)gridRow.Tag);
                 else if (IsBlank(Values(gridRow))) continue;
+                // Under Mono a date typed into the grid stays text; it is read day/month/year.
+                foreach (DataGridViewCell cell in gridRow.Cells)
+                {
+                    string text = cell.Value as string;
+                    if (text == null || cell.OwningColumn.ValueType != typeof(DateTime)) continue;
+                    try
+                    {
+                        cell.Value = text.Trim() == "" ? null : (object)ClsDateTime.StringToDateddMMyyyy(text);
+                    }
+                    catch (FormatException)
+                    {
+                        MessageBox.Show("Please enter " + cell.OwningColumn.Name + " as day/month/year.", clsInfo.ProjectName());
+                        return;
+                    }
+                }
                 foreach (string key in i_KeyColumns)
                 {
                     if ((gridRow.Cells[key].Value ?? "").ToString().Trim() == "")
