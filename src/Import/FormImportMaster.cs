@@ -39,7 +39,7 @@ namespace Time_Sheet_Management.Import
         private void btnFileLocation_Click(object sender, EventArgs e)
         {
             OpenFileDialog open1 = new OpenFileDialog();
-            open1.Filter = "Data File (*.xls)|*.XLS";
+            open1.Filter = "Data File (*.xls)|*.xls;*.XLS";
             open1.Title = "Browse Excel file";
             // Cancelling keeps the previous path and grid contents.
             if (open1.ShowDialog() == DialogResult.Cancel) return;
