@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -113,6 +114,20 @@ namespace Time_Sheet_Management.Tests
             Assert.That(new[] { grid[2, 0].Value, grid[2, 1].Value, grid[2, 2].Value }, Is.EqualTo(new[] { "Imported", "Error", "Imported" }));
             DataTable holidays = Rows("Select HDate from tblHoliday order by HDate");
             Assert.That(new[] { holidays.Rows[0][0], holidays.Rows[1][0] }, Is.EqualTo(new[] { new DateTime(2026, 1, 26), new DateTime(2026, 10, 2) }));
+        }
+
+        [TestCase("Project", "P1|Plant|01/04/2026|C1|Active")]
+        [TestCase("Functional", "F1|Design|D1|Active")]
+        public void ResultGoesBesideTheTablesOwnStatus(string kind, string row)
+        {
+            string[] cells = row.Split('|');
+            string[] header = { "Code", "Name", "C2", "C3", "C4" };
+            WriteSheet(header.Take(cells.Length).Concat(new[] { "Status" }).ToArray(), cells);
+            FormImportMaster form = Browse(kind);
+            Import(form);
+            DataGridView grid = Control<DataGridView>(form, "dgvMain");
+            Assert.That(new[] { grid[cells.Length - 1, 0].Value, grid[cells.Length, 0].Value }, Is.EqualTo(new[] { "Active", "Imported" }));
+            Assert.That(Sql("Select Status from tbl" + kind), Is.EqualTo("Active"));
         }
 
         [Test]

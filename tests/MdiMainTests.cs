@@ -40,6 +40,7 @@ namespace Time_Sheet_Management.Tests
             Assert.That(Shown(main, "mnuMaster") || Shown(main, "mnuTimeSheetReport"), Is.False);
             Assert.That(Shown(main, "mnuTimeSheet") && Shown(main, "mnuTimeSheetEntryReport"), Is.True);
             Assert.That(Shown(main, "mnuTimesheetTransaction"), Is.EqualTo(application));
+            Assert.That(Messages(() => Click(main, "btnReport_Click")), Is.EqualTo(new[] { "Time Sheet Entry Tracking Report" }));
         }
 
         [TestCase("Y")]

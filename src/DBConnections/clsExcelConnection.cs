@@ -8,8 +8,8 @@ namespace Time_Sheet_Management.DBConnections
     public static OleDbConnection oleCon;
     public static string oleConnectionString(string path) 
     {
-      // The path is concatenated unquoted, so a semicolon in it breaks the string.
-      return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+ path + ";Extended Properties=Excel 8.0";
+      // The path is quoted, so a semicolon in it stays part of the Data Source.
+      return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\""+ path + "\";Extended Properties=Excel 8.0";
     }
 
     public static OleDbConnection oleConOpen(string i_path)

@@ -70,6 +70,7 @@ namespace Time_Sheet_Management.Import
             }
             catch (Exception)
             {
+                clsExcelConnection.oleConClose();
                 MessageBox.Show("Error opening file", clsInfo.ProjectName());
             }
         }
@@ -194,7 +195,10 @@ namespace Time_Sheet_Management.Import
             for (int p = 0; p < values.Count; p++)
                 cmd.Parameters.AddWithValue("@p" + p, values[p]);
             SqlDataReader dr = cmd.ExecuteReader();
-            if (dr.HasRows)
+            bool exists = dr.HasRows;
+            dr.Close();
+            clsSqlConnection.SqlConClose();
+            if (exists)
                 return false;
             else
                 return true;
@@ -401,7 +405,12 @@ namespace Time_Sheet_Management.Import
             }
             catch (Exception errINSERT)
             {
+                clsSqlConnection.SqlConClose();
+                // The box runs its own message loop; the timer is held meanwhile so that its ticks
+                // do not take this row again.
+                timer1.Enabled = false;
                 MessageBox.Show(errINSERT.ToString());
+                timer1.Enabled = true;
                 return false;
             }
         }
@@ -561,7 +570,7 @@ namespace Time_Sheet_Management.Import
         {
             if (i_CallingForm == "Project")
             {
-                UpdateValueInExcel = 4;
+                UpdateValueInExcel = 5;
                 lblWindowInformation.Text = lblWindowInformation.Text + " - Project";
             }
 
@@ -573,7 +582,7 @@ namespace Time_Sheet_Management.Import
 
             if (i_CallingForm == "Functional")
             {
-                UpdateValueInExcel = 3;
+                UpdateValueInExcel = 4;
                 lblWindowInformation.Text = lblWindowInformation.Text + " - Function";
             }
 

@@ -279,6 +279,8 @@ namespace Time_Sheet_Management.MainForm
                 mnuReportTimeSheetEntry.Enabled = (oReader["R9"].ToString() == "Y" ? true : false);
                 mnuR12.Enabled = (oReader["R10"].ToString() == "Y" ? true : false);
             }
+            oReader.Close();
+            clsSqlConnection.SqlConClose();
         }
 
         private void mnuDepartment_Click(object sender, EventArgs e)
@@ -356,7 +358,7 @@ namespace Time_Sheet_Management.MainForm
 
         private void btnReport_Click(object sender, EventArgs e)
         {
-            mnuTimeSheetReport.PerformClick();
+            mnuTimeSheetEntryReport.PerformClick();
         }
 
         private void mnuchangePassword_Click(object sender, EventArgs e)

@@ -14,7 +14,7 @@ namespace System.Data.OleDb
 
         public OleDbConnection(string connectionString)
         {
-            path = Regex.Match(connectionString, "Data Source=([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value;
+            path = Regex.Match(connectionString, "Data Source=\"([^\"]*)\"", RegexOptions.IgnoreCase).Groups[1].Value;
         }
 
         public void Open()
