@@ -8,10 +8,6 @@ namespace Time_Sheet_Management.DBConnections
   {
     public static SqlConnection SqlCon;
     
-    /// <summary>
-    /// Builds the same string SqlConOpen uses inline, so a change to one must be copied to the
-    /// other.
-    /// </summary>
     public static string ConnectionString() 
     {
       return "Server="+Properties.Settings.Default.ServerName+";DataBase="+Properties.Settings.Default.DataBaseName
@@ -22,8 +18,7 @@ namespace Time_Sheet_Management.DBConnections
     {
       // Each call replaces the shared SqlCon without closing the previous one, so SqlConClose only
       // closes the most recent connection.
-      SqlCon =new SqlConnection("Server="+Properties.Settings.Default.ServerName+";DataBase="+Properties.Settings.Default.DataBaseName
-                  +";User ID="+Properties.Settings.Default.UserID+";pwd="+Properties.Settings.Default.DBPassword+";Trusted_Connection=false;");
+      SqlCon =new SqlConnection(ConnectionString());
       SqlCon.Open();
       return SqlCon;
     }
