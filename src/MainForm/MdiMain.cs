@@ -6,6 +6,7 @@ using Time_Sheet_Management.MasterForm;
 using Time_Sheet_Management.Report;
 using Time_Sheet_Management.Time_Sheet;
 using Time_Sheet_Management.Functions;
+using Time_Sheet_Management.ProjectInfo;
 
 namespace Time_Sheet_Management.MainForm
 {
@@ -124,7 +125,7 @@ namespace Time_Sheet_Management.MainForm
         {
             DialogResult dlgResult;
             // Only Yes ends the application. No, or closing the box, leaves it running.
-            dlgResult = MessageBox.Show("Are you sure to exit ? ", "Time Sheet Management", MessageBoxButtons.YesNo);
+            dlgResult = MessageBox.Show("Are you sure to exit ? ", clsInfo.ProjectName(), MessageBoxButtons.YesNo);
             if (dlgResult == DialogResult.Yes)
                 Application.Exit();
         }
@@ -173,7 +174,6 @@ namespace Time_Sheet_Management.MainForm
             {
                 mnuTimeSheet.Visible = false;
                 pnlEmployee.Visible = false;
-                pnlEmployee.Visible = false;
                 pnlHOD.Visible = false;
                 pnlSectionHead.Visible = false;
                 mnuTimesheetTransaction.Visible = false;
@@ -182,7 +182,7 @@ namespace Time_Sheet_Management.MainForm
                 // Only the account named "ADMIN", compared in any letter case, keeps the privilege
                 // screen and the full designer menus. Every other Admin account is limited by its
                 // row.
-                if (Program.I_UserType == "Admin" && Program.I_UserName.ToUpper() != "ADMIN")
+                if (Program.I_UserName.ToUpper() != "ADMIN")
                 {
                     tsbUser.Visible = false;
                     LoadPrivilage();
@@ -235,49 +235,49 @@ namespace Time_Sheet_Management.MainForm
             oSqlCmd.CommandText = "Select * from tblUser where UserName = @UserName";
             // A null parameter value would not be sent to the server and the query would fail. The
             // empty string stands in for a missing user name instead.
-            oSqlCmd.Parameters.AddWithValue("@UserName", (object)Program.I_UserName ?? string.Empty);
+            oSqlCmd.Parameters.AddWithValue("@UserName", Program.I_UserName ?? string.Empty);
             System.Data.SqlClient.SqlDataReader oReader = oSqlCmd.ExecuteReader();
             while (oReader.Read())
             {
                 // Master gates the whole Master menu. When it is off, the M columns below have no
                 // visible effect. Enabled is used rather than Visible, so items without rights
                 // still show, greyed out.
-                mnuMaster.Enabled = (oReader["Master"].ToString() == "Y"?true:false);
+                mnuMaster.Enabled = oReader["Master"].ToString() == "Y";
                 // M1 to M19 follow the Master drop-down top to bottom, starting with Import Master
                 // and ending with Entry Updation. Separators are not counted.
-                mnuImportMaster.Enabled = (oReader["M1"].ToString() == "Y" ? true : false);
-                mnuCompany.Enabled = (oReader["M2"].ToString() == "Y" ? true : false);
-                mnuDepartment.Enabled = (oReader["M3"].ToString() == "Y" ? true : false);
-                mnuSection.Enabled = (oReader["M4"].ToString() == "Y" ? true : false);
-                mnuGrade.Enabled = (oReader["M5"].ToString() == "Y" ? true : false);
-                mnuCategory.Enabled = (oReader["M6"].ToString() == "Y" ? true : false);
-                mnuEmployee.Enabled = (oReader["M7"].ToString() == "Y" ? true : false);
-                mnuProject.Enabled = (oReader["M8"].ToString() == "Y" ? true : false);
-                mnuFunctional.Enabled = (oReader["M9"].ToString() == "Y" ? true : false);
-                mnuWBS.Enabled = (oReader["M10"].ToString() == "Y" ? true : false);
-                mnuActivity.Enabled = (oReader["M11"].ToString() == "Y" ? true : false);
-                mnuSectionHead.Enabled = (oReader["M12"].ToString() == "Y" ? true : false);
-                mnuHOD.Enabled = (oReader["M13"].ToString() == "Y" ? true : false);
-                mnuDepartmentSection.Enabled = (oReader["M14"].ToString() == "Y" ? true : false);
-                mnuSuperHOD.Enabled = (oReader["M15"].ToString() == "Y" ? true : false);
-                mnuHoliday.Enabled = (oReader["M16"].ToString() == "Y" ? true : false);
-                functionsToolStripMenuItem.Enabled = (oReader["M17"].ToString() == "Y" ? true : false);
-                tsbProjectFunction.Enabled = (oReader["M18"].ToString() == "Y" ? true : false);
-                mnuEntryUpdation.Enabled = (oReader["M19"].ToString() == "Y" ? true : false);
+                mnuImportMaster.Enabled = oReader["M1"].ToString() == "Y";
+                mnuCompany.Enabled = oReader["M2"].ToString() == "Y";
+                mnuDepartment.Enabled = oReader["M3"].ToString() == "Y";
+                mnuSection.Enabled = oReader["M4"].ToString() == "Y";
+                mnuGrade.Enabled = oReader["M5"].ToString() == "Y";
+                mnuCategory.Enabled = oReader["M6"].ToString() == "Y";
+                mnuEmployee.Enabled = oReader["M7"].ToString() == "Y";
+                mnuProject.Enabled = oReader["M8"].ToString() == "Y";
+                mnuFunctional.Enabled = oReader["M9"].ToString() == "Y";
+                mnuWBS.Enabled = oReader["M10"].ToString() == "Y";
+                mnuActivity.Enabled = oReader["M11"].ToString() == "Y";
+                mnuSectionHead.Enabled = oReader["M12"].ToString() == "Y";
+                mnuHOD.Enabled = oReader["M13"].ToString() == "Y";
+                mnuDepartmentSection.Enabled = oReader["M14"].ToString() == "Y";
+                mnuSuperHOD.Enabled = oReader["M15"].ToString() == "Y";
+                mnuHoliday.Enabled = oReader["M16"].ToString() == "Y";
+                functionsToolStripMenuItem.Enabled = oReader["M17"].ToString() == "Y";
+                tsbProjectFunction.Enabled = oReader["M18"].ToString() == "Y";
+                mnuEntryUpdation.Enabled = oReader["M19"].ToString() == "Y";
 
-                mnuTimeSheetReport.Enabled = (oReader["Report"].ToString() == "Y" ? true : false);
+                mnuTimeSheetReport.Enabled = oReader["Report"].ToString() == "Y";
                 // The R columns do not match the mnuR numbers. R1 to R7 follow the report submenu
                 // from its second entry. The first entry, mnuR1, is read from R8.
-                mnuR2.Enabled = (oReader["R1"].ToString() == "Y" ? true : false);
-                mnuR3.Enabled = (oReader["R2"].ToString() == "Y" ? true : false);
-                mnuR8.Enabled = (oReader["R3"].ToString() == "Y" ? true : false);
-                mnuR9.Enabled = (oReader["R4"].ToString() == "Y" ? true : false);
-                mnuR14.Enabled = (oReader["R5"].ToString() == "Y" ? true : false);
-                mnuR10.Enabled = (oReader["R6"].ToString() == "Y" ? true : false);
-                mnuR11.Enabled = (oReader["R7"].ToString() == "Y" ? true : false);
-                mnuR1.Enabled = (oReader["R8"].ToString() == "Y" ? true : false);
-                mnuReportTimeSheetEntry.Enabled = (oReader["R9"].ToString() == "Y" ? true : false);
-                mnuR12.Enabled = (oReader["R10"].ToString() == "Y" ? true : false);
+                mnuR2.Enabled = oReader["R1"].ToString() == "Y";
+                mnuR3.Enabled = oReader["R2"].ToString() == "Y";
+                mnuR8.Enabled = oReader["R3"].ToString() == "Y";
+                mnuR9.Enabled = oReader["R4"].ToString() == "Y";
+                mnuR14.Enabled = oReader["R5"].ToString() == "Y";
+                mnuR10.Enabled = oReader["R6"].ToString() == "Y";
+                mnuR11.Enabled = oReader["R7"].ToString() == "Y";
+                mnuR1.Enabled = oReader["R8"].ToString() == "Y";
+                mnuReportTimeSheetEntry.Enabled = oReader["R9"].ToString() == "Y";
+                mnuR12.Enabled = oReader["R10"].ToString() == "Y";
             }
             oReader.Close();
             clsSqlConnection.SqlConClose();
@@ -342,8 +342,8 @@ namespace Time_Sheet_Management.MainForm
 
         private void mnuCategory_Click(object sender, EventArgs e)
         {
-            FormCategory objform = new FormCategory();
-            objform.ShowDialog();
+            FormCategory objForm = new FormCategory();
+            objForm.ShowDialog();
         }
 
         private void btnExit1_Click(object sender, EventArgs e)
@@ -612,8 +612,8 @@ namespace Time_Sheet_Management.MainForm
 
         private void employeeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormDateUnlock objFrom = new FormDateUnlock();
-            objFrom.ShowDialog();
+            FormDateUnlock objForm = new FormDateUnlock();
+            objForm.ShowDialog();
         }
 
         private void mnuR1_Click(object sender, EventArgs e)
