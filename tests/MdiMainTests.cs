@@ -62,8 +62,8 @@ namespace Time_Sheet_Management.Tests
         public void MenusOpenTheirScreens()
         {
             MdiMain main = Main("ADMIN", "Admin");
-            string[] items = { "mnuDepartment", "mnuDepartmentSection", "mnuSuperHOD", "tsbProjectFunction", "employeeToolStripMenuItem",
-                "daysToolStripMenuItem", "tsbUser", "mnuchangePassword", "mnuEntryUpdation", "mnuR2", "mnuR14", "mnuR1", "mnuR10", "mnuImportGrade" };
+            string[] items = { "mnuDepartment", "mnuDepartmentSection", "mnuProjectManager", "tsbProjectFunction", "mnuDateUnlockEmployee",
+                "mnuDateUnlockDays", "tsbUser", "mnuchangePassword", "mnuEntryUpdation", "mnuR2", "mnuR14", "mnuR1", "mnuR10", "mnuImportGrade" };
             string[] titles = { "Department", "Department Section", "Project Manager", "Project Function Budget", "Date Lock / Unlock > Employee",
                 "Date Lock / Unlock > Days", "User Privilage", "Change Password", "Time Sheet Application", "Project Wise Actual Booked Hours",
                 "Activity Wise Cumulative Booked Hours", "ERP Report", "ManPower Summary Dept Wise", "Import Master" };

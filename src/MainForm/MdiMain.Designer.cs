@@ -93,14 +93,14 @@ namespace Time_Sheet_Management.MainForm
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuDepartmentSection = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem23 = new System.Windows.Forms.ToolStripSeparator();
-            this.mnuSuperHOD = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuProjectManager = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuHoliday = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem15 = new System.Windows.Forms.ToolStripSeparator();
-            this.functionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.employeeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDateLockUnlock = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDateUnlockEmployee = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem46 = new System.Windows.Forms.ToolStripSeparator();
-            this.daysToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDateUnlockDays = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem38 = new System.Windows.Forms.ToolStripSeparator();
             this.tsbProjectFunction = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem39 = new System.Windows.Forms.ToolStripSeparator();
@@ -234,11 +234,11 @@ namespace Time_Sheet_Management.MainForm
             this.toolStripMenuItem11,
             this.mnuDepartmentSection,
             this.toolStripMenuItem23,
-            this.mnuSuperHOD,
+            this.mnuProjectManager,
             this.toolStripMenuItem12,
             this.mnuHoliday,
             this.toolStripMenuItem15,
-            this.functionsToolStripMenuItem,
+            this.mnuDateLockUnlock,
             this.toolStripMenuItem38,
             this.tsbProjectFunction,
             this.toolStripMenuItem39,
@@ -648,12 +648,12 @@ namespace Time_Sheet_Management.MainForm
             this.toolStripMenuItem23.Size = new System.Drawing.Size(186, 6);
             this.toolStripMenuItem23.Visible = false;
             // 
-            // mnuSuperHOD
+            // mnuProjectManager
             // 
-            this.mnuSuperHOD.Name = "mnuSuperHOD";
-            this.mnuSuperHOD.Size = new System.Drawing.Size(189, 22);
-            this.mnuSuperHOD.Text = "Project Manager";
-            this.mnuSuperHOD.Click += new System.EventHandler(this.mnuSuperHOD_Click);
+            this.mnuProjectManager.Name = "mnuProjectManager";
+            this.mnuProjectManager.Size = new System.Drawing.Size(189, 22);
+            this.mnuProjectManager.Text = "Project Manager";
+            this.mnuProjectManager.Click += new System.EventHandler(this.mnuProjectManager_Click);
             // 
             // toolStripMenuItem12
             // 
@@ -672,35 +672,35 @@ namespace Time_Sheet_Management.MainForm
             this.toolStripMenuItem15.Name = "toolStripMenuItem15";
             this.toolStripMenuItem15.Size = new System.Drawing.Size(186, 6);
             // 
-            // functionsToolStripMenuItem
+            // mnuDateLockUnlock
             // 
-            this.functionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.employeeToolStripMenuItem,
+            this.mnuDateLockUnlock.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuDateUnlockEmployee,
             this.toolStripMenuItem46,
-            this.daysToolStripMenuItem});
-            this.functionsToolStripMenuItem.Name = "functionsToolStripMenuItem";
-            this.functionsToolStripMenuItem.Size = new System.Drawing.Size(189, 22);
-            this.functionsToolStripMenuItem.Text = "Date Lock / Unlock";
-            this.functionsToolStripMenuItem.Click += new System.EventHandler(this.functionsToolStripMenuItem_Click);
+            this.mnuDateUnlockDays});
+            this.mnuDateLockUnlock.Name = "mnuDateLockUnlock";
+            this.mnuDateLockUnlock.Size = new System.Drawing.Size(189, 22);
+            this.mnuDateLockUnlock.Text = "Date Lock / Unlock";
+            this.mnuDateLockUnlock.Click += new System.EventHandler(this.mnuDateLockUnlock_Click);
             // 
-            // employeeToolStripMenuItem
+            // mnuDateUnlockEmployee
             // 
-            this.employeeToolStripMenuItem.Name = "employeeToolStripMenuItem";
-            this.employeeToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
-            this.employeeToolStripMenuItem.Text = "Employee";
-            this.employeeToolStripMenuItem.Click += new System.EventHandler(this.employeeToolStripMenuItem_Click);
+            this.mnuDateUnlockEmployee.Name = "mnuDateUnlockEmployee";
+            this.mnuDateUnlockEmployee.Size = new System.Drawing.Size(131, 22);
+            this.mnuDateUnlockEmployee.Text = "Employee";
+            this.mnuDateUnlockEmployee.Click += new System.EventHandler(this.mnuDateUnlockEmployee_Click);
             // 
             // toolStripMenuItem46
             // 
             this.toolStripMenuItem46.Name = "toolStripMenuItem46";
             this.toolStripMenuItem46.Size = new System.Drawing.Size(128, 6);
             // 
-            // daysToolStripMenuItem
+            // mnuDateUnlockDays
             // 
-            this.daysToolStripMenuItem.Name = "daysToolStripMenuItem";
-            this.daysToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
-            this.daysToolStripMenuItem.Text = "Days";
-            this.daysToolStripMenuItem.Click += new System.EventHandler(this.daysToolStripMenuItem_Click);
+            this.mnuDateUnlockDays.Name = "mnuDateUnlockDays";
+            this.mnuDateUnlockDays.Size = new System.Drawing.Size(131, 22);
+            this.mnuDateUnlockDays.Text = "Days";
+            this.mnuDateUnlockDays.Click += new System.EventHandler(this.mnuDateUnlockDays_Click);
             // 
             // toolStripMenuItem38
             // 
@@ -1386,7 +1386,7 @@ namespace Time_Sheet_Management.MainForm
         private System.Windows.Forms.ToolStripMenuItem mnuWBS;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem10;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem11;
-        private System.Windows.Forms.ToolStripMenuItem mnuSuperHOD;
+        private System.Windows.Forms.ToolStripMenuItem mnuProjectManager;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem12;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.ToolStripMenuItem mnuCategory;
@@ -1459,13 +1459,13 @@ namespace Time_Sheet_Management.MainForm
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem36;
         private System.Windows.Forms.ToolStripMenuItem mnuImportGrade;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem37;
-        private System.Windows.Forms.ToolStripMenuItem functionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mnuDateLockUnlock;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem38;
         private System.Windows.Forms.ToolStripMenuItem tsbProjectFunction;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem39;
-        private System.Windows.Forms.ToolStripMenuItem employeeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mnuDateUnlockEmployee;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem46;
-        private System.Windows.Forms.ToolStripMenuItem daysToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mnuDateUnlockDays;
         private System.Windows.Forms.ToolStripMenuItem mnuTimeSheetReport;
         private System.Windows.Forms.ToolStripMenuItem mnuR2;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem47;

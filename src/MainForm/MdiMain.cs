@@ -259,9 +259,9 @@ namespace Time_Sheet_Management.MainForm
                 mnuSectionHead.Enabled = oReader["M12"].ToString() == "Y";
                 mnuHOD.Enabled = oReader["M13"].ToString() == "Y";
                 mnuDepartmentSection.Enabled = oReader["M14"].ToString() == "Y";
-                mnuSuperHOD.Enabled = oReader["M15"].ToString() == "Y";
+                mnuProjectManager.Enabled = oReader["M15"].ToString() == "Y";
                 mnuHoliday.Enabled = oReader["M16"].ToString() == "Y";
-                functionsToolStripMenuItem.Enabled = oReader["M17"].ToString() == "Y";
+                mnuDateLockUnlock.Enabled = oReader["M17"].ToString() == "Y";
                 tsbProjectFunction.Enabled = oReader["M18"].ToString() == "Y";
                 mnuEntryUpdation.Enabled = oReader["M19"].ToString() == "Y";
 
@@ -332,10 +332,8 @@ namespace Time_Sheet_Management.MainForm
             objForm.ShowDialog();
         }
 
-        private void mnuSuperHOD_Click(object sender, EventArgs e)
+        private void mnuProjectManager_Click(object sender, EventArgs e)
         {
-            // The Master item captioned "Project Manager" opens this form; the member name says
-            // SuperHOD.
             FormProjectManager objForm = new FormProjectManager();
             objForm.ShowDialog();
         }
@@ -564,7 +562,7 @@ namespace Time_Sheet_Management.MainForm
             objForm.ShowDialog();
         }
 
-        private void functionsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mnuDateLockUnlock_Click(object sender, EventArgs e)
         {
             
         }
@@ -579,7 +577,7 @@ namespace Time_Sheet_Management.MainForm
             
         }
         
-        private void mnuActualBookHeFunction_Click(object sender, EventArgs e)
+        private void mnuActualBookHrFunction_Click(object sender, EventArgs e)
         {
             
         }
@@ -604,13 +602,13 @@ namespace Time_Sheet_Management.MainForm
             
         }
 
-        private void daysToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mnuDateUnlockDays_Click(object sender, EventArgs e)
         {
             FormDateUnLockDay objForm = new FormDateUnLockDay();
             objForm.ShowDialog();
         }
 
-        private void employeeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mnuDateUnlockEmployee_Click(object sender, EventArgs e)
         {
             FormDateUnlock objForm = new FormDateUnlock();
             objForm.ShowDialog();
