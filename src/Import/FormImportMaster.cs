@@ -54,8 +54,8 @@ namespace Time_Sheet_Management.Import
                 }
                 // The workbook must have a sheet named Sheet1. Every column is loaded, and the
                 // grid shows them in sheet order.
-                string dis = "Select * from [Sheet1$] as SH1";
-                OleDbDataAdapter dap = new OleDbDataAdapter(dis, clsExcelConnection.oleConOpen(txtLocation.Text.Trim()));
+                string query = "Select * from [Sheet1$] as SH1";
+                OleDbDataAdapter dap = new OleDbDataAdapter(query, clsExcelConnection.oleConOpen(txtLocation.Text.Trim()));
                 DataSet ds = new DataSet();
                 dap.Fill(ds, "Table0");
                 dgvMain.DataSource = ds.Tables[0];
@@ -251,7 +251,7 @@ namespace Time_Sheet_Management.Import
                         sb.Append(AddValue(values, dgvMain[1, CountNo].Value.ToString()) + ",");
                         // Date cells must be day-month-year text. They are stored as yyyy-MM-dd
                         // for the same reason as the Holiday key above.
-                        sb.Append(AddValue(values, Convert.ToDateTime(ClsDateTime.StringToDateddMMyyyy(dgvMain[2, CountNo].Value.ToString())).ToString("yyyy-MM-dd")) + ",");
+                        sb.Append(AddValue(values, ClsDateTime.StringToDateddMMyyyy(dgvMain[2, CountNo].Value.ToString()).ToString("yyyy-MM-dd")) + ",");
                         sb.Append(AddValue(values, dgvMain[3, CountNo].Value.ToString()) + ",");
                         sb.Append(AddValue(values, dgvMain[4, CountNo].Value.ToString()));
                         sb.Append(")");
@@ -278,7 +278,7 @@ namespace Time_Sheet_Management.Import
                     {
                         sb.Append("Insert into tblActivity values(" + AddValue(values, dgvMain[0, CountNo].Value.ToString()) + ",");
                         sb.Append(AddValue(values, dgvMain[1, CountNo].Value.ToString()) + ",");
-                        sb.Append(AddValue(values, Convert.ToDateTime(ClsDateTime.StringToDateddMMyyyy(dgvMain[2, CountNo].Value.ToString())).ToString("yyyy-MM-dd")) + ",");
+                        sb.Append(AddValue(values, ClsDateTime.StringToDateddMMyyyy(dgvMain[2, CountNo].Value.ToString()).ToString("yyyy-MM-dd")) + ",");
                         sb.Append(AddValue(values, dgvMain[3, CountNo].Value.ToString()) + ",");
                         sb.Append(AddValue(values, dgvMain[4, CountNo].Value.ToString()));
                         sb.Append(")");
@@ -291,7 +291,7 @@ namespace Time_Sheet_Management.Import
                         sb.Append(AddValue(values, dgvMain[2, CountNo].Value.ToString()) + ",");
                         sb.Append(AddValue(values, dgvMain[3, CountNo].Value.ToString()) + ",");
                         sb.Append(AddValue(values, dgvMain[4, CountNo].Value.ToString()) + ",");
-                        sb.Append(AddValue(values, Convert.ToDateTime(ClsDateTime.StringToDateddMMyyyy(dgvMain[5, CountNo].Value.ToString())).ToString("yyyy-MM-dd")) + ",");
+                        sb.Append(AddValue(values, ClsDateTime.StringToDateddMMyyyy(dgvMain[5, CountNo].Value.ToString()).ToString("yyyy-MM-dd")) + ",");
                         sb.Append(AddValue(values, dgvMain[6, CountNo].Value.ToString()) + ",");
                         sb.Append(AddValue(values, dgvMain[7, CountNo].Value.ToString()) + ",");
                         sb.Append(AddValue(values, dgvMain[8, CountNo].Value.ToString()) + ",");
@@ -379,7 +379,7 @@ namespace Time_Sheet_Management.Import
 
                     if (i_CallingForm == "Holiday")
                     {
-                        sb.Append("Insert into tblHoliday values(" + AddValue(values, Convert.ToDateTime(ClsDateTime.StringToDateddMMyyyy(dgvMain[0, CountNo].Value.ToString())).ToString("yyyy-MM-dd")) + ",");
+                        sb.Append("Insert into tblHoliday values(" + AddValue(values, ClsDateTime.StringToDateddMMyyyy(dgvMain[0, CountNo].Value.ToString()).ToString("yyyy-MM-dd")) + ",");
                         sb.Append(AddValue(values, dgvMain[1, CountNo].Value.ToString()));
                         sb.Append(")");
                     }
@@ -493,9 +493,9 @@ namespace Time_Sheet_Management.Import
                 }
                 lblStatus.Text = "Master Data Imported successfully.";
             }
-            catch (Exception errrr)
+            catch (Exception errUpdate)
             {
-                MessageBox.Show(errrr.ToString());
+                MessageBox.Show(errUpdate.ToString());
             }
         }
 
